@@ -42,8 +42,7 @@ namespace Model.Notificacoes
             // and IdFuncionarios columns.
             Grupos = linha.Field<string>("IdGruposFuncionarios");
             Funcionarios = linha.Field<string>("IdFuncionarios");
-            // EmailGeral is filled from the CaminhoReport column.
-            EmailGeral = linha.Field<string>("CaminhoReport");
+            EmailGeral = linha.Field<string>("EmailGeral");
             Nome = linha.Field<string>("Nome");
         }
     }

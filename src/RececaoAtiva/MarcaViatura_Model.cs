@@ -4,8 +4,8 @@ using System;
 namespace Model.RececaoAtiva
 {
     /// <summary>
-    /// Vehicle brand. It is mapped from the model table type, taking the model's own code and
-    /// description.
+    /// Vehicle brand. It is mapped from the model table type, taking the model's brand code and
+    /// brand description.
     /// </summary>
     public class MarcaViatura_Model
     {
@@ -19,8 +19,8 @@ namespace Model.RececaoAtiva
         }
         public MarcaViatura_Model(tbViaturas_Modelos_Model modelo)
         {
-            this.Id = modelo.inCodigo;
-            this.Designacao = modelo.teDescricao;
+            this.Id = modelo.inMarca;
+            this.Designacao = modelo.nmMarcaDescricao;
         }
     }
 }

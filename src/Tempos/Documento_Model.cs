@@ -18,9 +18,9 @@ namespace Model.Tempos
 			TipoDoc = "";
 			NumDoc = 0;
 			Quilometros = "";
-			DtEntrada = DateTime.Parse("1980-01-001");
-			DtSaida = DateTime.Parse("1980-01-001");
-			DtPrevistaEntrega = DateTime.Parse("1980-01-001");
+			DtEntrada = DateTime.Parse("1980-01-01");
+			DtSaida = DateTime.Parse("1980-01-01");
+			DtPrevistaEntrega = DateTime.Parse("1980-01-01");
 			ResumoServicosEfectuar = "";
 			TotalLiquido = 0;
 			Linhas = new List<LinhaGenerica_Model>();

@@ -24,14 +24,12 @@ namespace Model.Zensazo
             teCondicao_Pagamento = "";
         }
 
-        /// <summary>
-        /// inEntidade is never read from the row and stays 0, unlike every other column.
-        /// </summary>
         public tbRestricoes_Model(DataRow linha)
         {
             this.inCodigo = int.Parse(linha["inCodigo"].ToString());
             this.byTipo = Convert.ToInt32(linha["byTipo"].ToString());
             this.teEntidade_Tipo = linha["teEntidade_Tipo"].ToString();
+            this.inEntidade = int.Parse(linha["inEntidade"].ToString());
             // loSuspenso and loCredito must be real booleans; a DBNull makes the cast throw.
             this.loSuspenso = (bool)linha["loSuspenso"];
             this.loCredito = (bool)linha["loCredito"];

@@ -38,9 +38,7 @@ namespace Model.Zensazo
             this.inOperacao = int.Parse(linha["inOperacao"].ToString());
             this.dhInicio = Convert.ToDateTime(linha["dhInicio"].ToString());
             this.dhFim = Convert.ToDateTime(linha["dhFim"].ToString());
-            // nuTempo is parsed with int.Parse, so a fractional value throws even though the
-            // property is a float.
-            this.nuTempo = int.Parse(linha["nuTempo"].ToString());
+            this.nuTempo = float.Parse(linha["nuTempo"].ToString());
             this.inIntegracao = int.Parse(linha["inIntegracao"].ToString());
             this.teDocumento_Tipo = linha["teDocumento_Tipo"].ToString();
             // Convert.ToBoolean on text accepts only "True" or "False", not "1" or "0".

@@ -358,8 +358,8 @@ namespace Model.Zensazo
             // the empty-string defaults of the other constructors.
             this.teEncomenda_Tipo = dataRow.Field<string>("teEncomenda_Tipo");
             this.inEncomenda_Numero = Convert.ToInt32(dataRow["inEncomenda_Numero"]);
-            // loEncomenda_Entrada is not read from the row and keeps its default of false.
-            // nmCalculaPrecos is not read either and stays false.
+            this.loEncomenda_Entrada = Convert.ToBoolean(dataRow["loEncomenda_Entrada"]);
+            // nmCalculaPrecos is not read and stays false.
             this.loEncomenda_Saida = Convert.ToBoolean(dataRow["loEncomenda_Saida"]);
             this.teDocumento_Tipo = dataRow.Field<string>("teDocumento_Tipo");
             this.inDocumento_Numero = Convert.ToInt32(dataRow["inDocumento_Numero"]);

@@ -64,7 +64,7 @@ namespace Model.Zensazo
             teNatureza = linha["teNatureza"].ToString();
             teDocumento_Tipo = linha["teDocumento_Tipo"].ToString();
             inDocumento_Numero = int.Parse(linha["inDocumento_Numero"].ToString());
-            dhData = DateTime.Parse(linha["dhData"].ToString());
+            dhData_Fim = DateTime.Parse(linha["dhData_Fim"].ToString());
             teOperadores = linha["teOperadores"].ToString();
             dhAlarme = DateTime.Parse(linha["dhAlarme"].ToString());
             byOrigem = short.Parse(linha["byOrigem"].ToString());

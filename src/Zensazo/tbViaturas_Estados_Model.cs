@@ -30,6 +30,7 @@ namespace Model.Zensazo
             inCodigo = Convert.ToInt32(dataRow["inCodigo"]);
             teDesignacao = dataRow.Field<string>("teDesignacao");
             loInterna = Convert.ToBoolean(dataRow["loInterna"]);
+            teEstado_Tipo = dataRow.Field<string>("teEstado_Tipo");
             teCor = dataRow.Field<string>("teCor");
         }
     }

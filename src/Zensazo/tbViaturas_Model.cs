@@ -561,10 +561,8 @@ namespace Model.Zensazo
             this.teContacto = string.IsNullOrEmpty(modelo.Proprietario.Contacto) ?
                 string.IsNullOrEmpty(modelo.Proprietario.Telefone) ? modelo.Proprietario.SMS : modelo.Proprietario.Telefone
                 : modelo.Proprietario.Contacto;
-            // Only values longer than 65 characters are cut, and then to the first 64. For
-            // example, a 70-character contact keeps 64 characters, while a 65-character one is
-            // kept whole.
-            if (this.teContacto.Length > 65)
+            // Values longer than 64 characters are cut to the first 64.
+            if (this.teContacto.Length > 64)
             {
                 this.teContacto = this.teContacto.Substring(0,64);
             }

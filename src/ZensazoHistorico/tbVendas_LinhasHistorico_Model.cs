@@ -231,8 +231,7 @@ namespace Model.ZensazoHistorico
             byVendedor = short.Parse(dataRow["byVendedor"].ToString()); ;
             teReferencia_Fornecedor = dataRow["teReferencia_Fornecedor"].ToString();
             loRequisitar = (bool)dataRow["loRequisitar"];
-            // The value is taken from the dhData_Hora column.
-            dhData_Execucao = DateTime.Parse(dataRow["dhData_Hora"].ToString());
+            dhData_Execucao = DateTime.Parse(dataRow["dhData_Execucao"].ToString());
             inProduzido = int.Parse(dataRow["inProduzido"].ToString());
             loProducao = (bool)dataRow["loProducao"];
             inEquivalencia_Externa = int.Parse(dataRow["inEquivalencia_Externa"].ToString());
