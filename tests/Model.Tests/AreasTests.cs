@@ -293,9 +293,10 @@ namespace Model.Tests
                 ("teCor", "#00AA00"), ("byProdutividade", 0), ("byPresente", 1), ("webAtivo", true), ("webOrdem", 2),
                 ("loAlterado", alterado), ("loMotivo", false)));
 
-            Assert.True(ocupacao(1).loAlterado);
+            var alterada = ocupacao(1);
+            Assert.True(alterada.loAlterado);
+            Assert.Equal("Formação", alterada.teDesignacao);
             Assert.False(ocupacao(0).loAlterado);
-            Assert.Equal("Formação", ocupacao(1).teDesignacao);
         }
     }
 
@@ -376,8 +377,9 @@ namespace Model.Tests
             Assert.Equal(2f, venda.QuantidadeMovimentada);
             Assert.True(venda.Venda);
             Assert.True(venda.Apagado);
-            Assert.False(movimento("0").Venda);
-            Assert.False(movimento("0").Apagado);
+            var outro = movimento("0");
+            Assert.False(outro.Venda);
+            Assert.False(outro.Apagado);
         }
     }
 

@@ -224,7 +224,8 @@ namespace Model.Tests
             Assert.Equal("Óleo\nFiltros", cabecalho.meTrabalhos_Efectuar);
 
             marcacao.Resumo = "Revisão";
-            Assert.Equal(("Revisão", ""), (new tbVendas_Cabecalhos_Model(marcacao).teResumo, new tbVendas_Cabecalhos_Model(marcacao).meTrabalhos_Efectuar));
+            cabecalho = new tbVendas_Cabecalhos_Model(marcacao);
+            Assert.Equal(("Revisão", ""), (cabecalho.teResumo, cabecalho.meTrabalhos_Efectuar));
         }
 
         [Fact]
@@ -371,7 +372,8 @@ namespace Model.Tests
             Assert.Equal(("912345678", "912345678"), (viatura.teTelefone, viatura.teContacto));
 
             origem.Proprietario.Contacto = "Ana";
-            Assert.Equal(("Ana", "Ana"), (new tbViaturas_Model(origem).teTelefone, new tbViaturas_Model(origem).teContacto));
+            viatura = new tbViaturas_Model(origem);
+            Assert.Equal(("Ana", "Ana"), (viatura.teTelefone, viatura.teContacto));
         }
 
         [Fact]
