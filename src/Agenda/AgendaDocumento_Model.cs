@@ -85,9 +85,9 @@ namespace Model.Agenda
         }
 
         /// <summary>
-        /// Every column must exist in the row, or ArgumentException is thrown. A null in any
-        /// numeric or date column parses as empty text and throws FormatException, so a job with no
-        /// exit date or no tasks cannot load.
+        /// Every column must exist in the row, or ArgumentException is thrown. A null in Data_Fim
+        /// leaves the 1990-01-01 marker; a null in any other numeric or date column parses as empty
+        /// text and throws FormatException, so a job with no tasks cannot load.
         /// </summary>
         public AgendaDocumento_Model(DataRow linha)
         {
@@ -100,7 +100,7 @@ namespace Model.Agenda
             // The stored dates come from Data_Inicio and Data_Fim, not from columns named after
             // the properties. They are parsed with the current culture.
             this.DataEntrada = DateTime.Parse(linha["Data_Inicio"].ToString());
-            this.DataSaida = DateTime.Parse(linha["Data_Fim"].ToString());
+            this.DataSaida = linha.IsNull("Data_Fim") ? DateTime.Parse("1990-01-01") : DateTime.Parse(linha["Data_Fim"].ToString());
             this.DataPrevistaEntrega = DateTime.Parse(linha["Data_Prevista_Entrega"].ToString());
             this.Marca = linha["Marca"].ToString();
             this.Modelo = linha["Modelo"].ToString();
