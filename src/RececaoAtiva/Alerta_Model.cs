@@ -17,8 +17,8 @@ namespace Model.RececaoAtiva
         public String Matricula { get; set; }
         public Int32? IdCliente { get; set; }
         /// <summary>
-        /// The (int) cast on inCliente throws InvalidOperationException if that value is a null
-        /// Nullable&lt;int&gt;. It also turns a nullable value into a non-null one.
+        /// inCliente is a short, so IdCliente always gets a value: 0 for an alert with no
+        /// customer.
         /// </summary>
         public Alerta_Model(tbViaturas_Alertas_Model alertaBD)
         {
@@ -29,7 +29,7 @@ namespace Model.RececaoAtiva
             this.Ativo = alertaBD.loActivo;
             this.Natureza = alertaBD.teNatureza;
             this.Matricula = alertaBD.teMatricula;
-            this.IdCliente = (int)alertaBD.inCliente;
+            this.IdCliente = alertaBD.inCliente;
         }
         /// <summary>
         /// An empty alert is inactive and dated at the current time.
