@@ -630,10 +630,9 @@ namespace Model.PelneRex
         }
         public Web_Viaturas_Combustivel_Conteudo_Model(DataRow row)
         {
-            // Both identifiers go through Int16.Parse. Either one above 32767 throws
-            // OverflowException, even though both properties are int.
-            inRegisto = Int16.Parse(row["inRegisto"].ToString());
-            inRegistoCombustivel = Int16.Parse(row["inRegistoCombustivel"].ToString());
+            // Both identifiers go through Int32.Parse, matching the int properties.
+            inRegisto = Int32.Parse(row["inRegisto"].ToString());
+            inRegistoCombustivel = Int32.Parse(row["inRegistoCombustivel"].ToString());
             teCaminho = row["teCaminho"].ToString();
             teDesignacao = row["teDesignacao"].ToString();
         }
@@ -675,8 +674,8 @@ namespace Model.PelneRex
     }
 
     /// <summary>
-    /// Attachment linked to an incident through inIncidencia. The same 16-bit limit applies to both
-    /// identifiers.
+    /// Attachment linked to an incident through inIncidencia. Both identifiers are parsed as
+    /// Int32.
     /// </summary>
     public class Web_Viaturas_Incidencias_Conteudo_Model
     {
@@ -695,8 +694,8 @@ namespace Model.PelneRex
 
         public Web_Viaturas_Incidencias_Conteudo_Model(DataRow row)
         {
-            inRegisto = Int16.Parse(row["inRegisto"].ToString());
-            inIncidencia = Int16.Parse(row["inIncidencia"].ToString());
+            inRegisto = Int32.Parse(row["inRegisto"].ToString());
+            inIncidencia = Int32.Parse(row["inIncidencia"].ToString());
             teCaminho = row["teCaminho"].ToString();
             teDesignacao = row["teDesignacao"].ToString();
         }
@@ -725,7 +724,7 @@ namespace Model.PelneRex
         }
         public Web_Viaturas_Incidencias_Model(DataRow row)
         {
-            inRegisto = Int16.Parse(row["inRegisto"].ToString());
+            inRegisto = Int32.Parse(row["inRegisto"].ToString());
             teMatricula = row["teMatricula"].ToString();
             // The motivo code is parsed as Int16, so codes above 32767 throw OverflowException.
             inMotivo = Int16.Parse(row["inMotivo"].ToString());
@@ -737,8 +736,8 @@ namespace Model.PelneRex
     }
 
     /// <summary>
-    /// Attachment linked to a maintenance record through inManutencao. The same 16-bit limit
-    /// applies.
+    /// Attachment linked to a maintenance record through inManutencao. Both identifiers are
+    /// parsed as Int32.
     /// </summary>
     public class Web_Viaturas_Manutencoes_Conteudo_Model
     {
@@ -757,8 +756,8 @@ namespace Model.PelneRex
 
         public Web_Viaturas_Manutencoes_Conteudo_Model(DataRow row)
         {
-            inRegisto = Int16.Parse(row["inRegisto"].ToString());
-            inManutencao = Int16.Parse(row["inManutencao"].ToString());
+            inRegisto = Int32.Parse(row["inRegisto"].ToString());
+            inManutencao = Int32.Parse(row["inManutencao"].ToString());
             teCaminho = row["teCaminho"].ToString();
             teDesignacao = row["teDesignacao"].ToString();
         }
@@ -766,7 +765,7 @@ namespace Model.PelneRex
 
     /// <summary>
     /// Maintenance record. Its start and end kilometres are read as strict Int32 columns, while its
-    /// identifiers are parsed as Int16.
+    /// operator number is parsed as Int16.
     /// </summary>
     public class Web_Viaturas_Manutencoes_Model
     {
@@ -800,7 +799,7 @@ namespace Model.PelneRex
         }
         public Web_Viaturas_Manutencoes_Model(DataRow row)
         {
-            inRegisto = Int16.Parse(row["inRegisto"].ToString());
+            inRegisto = Int32.Parse(row["inRegisto"].ToString());
             teMatricula = row["teMatricula"].ToString();
             // The exit date is parsed before the entry date. The order does not matter, but a NULL
             // in either throws FormatException.
