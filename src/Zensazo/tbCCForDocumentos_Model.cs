@@ -616,6 +616,33 @@ namespace Model.Zensazo {
             // Read as a string despite the flag-style prefix. The column must hold text, and a
             // DBNull cell gives null.
             this.loEntidade_Suspensa = linha.Field<string>("loEntidade_Suspensa");
+            this.teIntegracao_Directa_Documentos = linha.Field<string>("teIntegracao_Directa_Documentos");
+            this.loPredatados = linha.Field<bool>("loPredatados");
+            this.loCorrente = linha.Field<bool>("loCorrente");
+            this.teConta_Pendentes = linha.Field<string>("teConta_Pendentes");
+            this.teDocumentos_Integrados_Descricao_Imprimir = linha.Field<string>("teDocumentos_Integrados_Descricao_Imprimir");
+            this.loDescontos_Imprimir_Pergunta = linha.Field<bool>("loDescontos_Imprimir_Pergunta");
+            this.loIntegradas_Imprimir_Pergunta = linha.Field<bool>("loIntegradas_Imprimir_Pergunta");
+            this.teIntegracao_Externa_Directa_Documentos = linha.Field<string>("teIntegracao_Externa_Directa_Documentos");
+            this.teConta_Mercadoria_Isentas_Terceira = linha.Field<string>("teConta_Mercadoria_Isentas_Terceira");
+            this.loPedir_Chave_Alteracao = linha.Field<bool>("loPedir_Chave_Alteracao");
+            this.teRodape_Segundo = linha.Field<string>("teRodape_Segundo");
+            this.teConta_Producao = linha.Field<string>("teConta_Producao");
+            this.teConta_Producao_Intracomunitarios = linha.Field<string>("teConta_Producao_Intracomunitarios");
+            this.teViatura_Situacoes = linha.Field<string>("teViatura_Situacoes");
+            this.inViatura_Estado = linha.Field<int>("inViatura_Estado");
+            this.teConta_Mercadoria_Extracomunitarios = linha.Field<string>("teConta_Mercadoria_Extracomunitarios");
+            this.teConta_Servicos_A_Extracomunitarios = linha.Field<string>("teConta_Servicos_A_Extracomunitarios");
+            this.teConta_Servicos_B_Extracomunitarios = linha.Field<string>("teConta_Servicos_B_Extracomunitarios");
+            this.teConta_Servicos_C_Extracomunitarios = linha.Field<string>("teConta_Servicos_C_Extracomunitarios");
+            this.teConta_POC_Extracomunitarios = linha.Field<string>("teConta_POC_Extracomunitarios");
+            this.teConta_Portes_Extracomunitarios = linha.Field<string>("teConta_Portes_Extracomunitarios");
+            this.teConta_Iva_Liquidado_Extracomunitarios = linha.Field<string>("teConta_Iva_Liquidado_Extracomunitarios");
+            this.teConta_Iva_Dedutivel_Extracomunitarios = linha.Field<string>("teConta_Iva_Dedutivel_Extracomunitarios");
+            this.teTipo_Conta = linha.Field<string>("teTipo_Conta");
+            this.loViatura_Imprimir_Pergunta = linha.Field<bool>("loViatura_Imprimir_Pergunta");
+            this.teConta_Servicos_A_Classe_IVA = linha.Field<string>("teConta_Servicos_A_Classe_IVA");
+            this.teConta_Servicos_B_Classe_IVA = linha.Field<string>("teConta_Servicos_B_Classe_IVA");
             // The last column read. Any property added to the class also needs a line here, or it
             // keeps its language default when the object is loaded from a row.
             this.teDocumento_Fiscal = linha.Field<string>("teDocumento_Fiscal");
