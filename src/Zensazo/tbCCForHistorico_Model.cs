@@ -262,14 +262,15 @@ namespace Model.Zensazo
             // here.
             dhDatEmissao = linha.Field<DateTime>("dhDatEmissao");
             dhDatVencimento = linha.Field<DateTime>("dhDatVencimento");
-            // Field<short> unboxes the stored value as exactly Int16. A column value of any other
-            // boxed type, or DBNull, throws InvalidCastException instead of being converted.
-            byConPagamento = linha.Field<short>("byConPagamento");
-            inFornecedor = linha.Field<short>("inFornecedor");
+            // Field<byte> unboxes the stored value as exactly Byte, which then widens to short. A
+            // column value of any other boxed type, or DBNull, throws InvalidCastException instead
+            // of being converted.
+            byConPagamento = linha.Field<byte>("byConPagamento");
+            inFornecedor = linha.Field<byte>("inFornecedor");
             teDescricao = linha.Field<string>("teDescricao");
-            byFuncionario = linha.Field<short>("byFuncionario");
+            byFuncionario = linha.Field<byte>("byFuncionario");
             inViatura = linha.Field<int>("inViatura");
-            byRubrica = linha.Field<short>("byRubrica");
+            byRubrica = linha.Field<byte>("byRubrica");
             meImprimir = linha.Field<string>("meImprimir");
             // The money columns are read as decimal and keep their stored scale. A DBNull in any
             // of them throws in the same way as a null date.
@@ -278,9 +279,9 @@ namespace Model.Zensazo
             moBruto = linha.Field<decimal>("moBruto");
             moLiquido = linha.Field<decimal>("moLiquido");
             loDesLiquido = linha.Field<bool>("loDesLiquido");
-            // Field<float> requires the boxed value to be exactly Single. The same rule applies to
-            // nuCambio further down.
-            nuDesPercentagem = linha.Field<float>("nuDesPercentagem");
+            // Field<double> requires the boxed value to be exactly Double, which is then narrowed
+            // to float. The same rule applies to nuCambio further down.
+            nuDesPercentagem = (float)linha.Field<double>("nuDesPercentagem");
             moDesValor = linha.Field<decimal>("moDesValor");
             moTotal = linha.Field<decimal>("moTotal");
             moValPago = linha.Field<decimal>("moValPago");
@@ -292,8 +293,8 @@ namespace Model.Zensazo
             teLetTipo = linha.Field<string>("teLetTipo");
             inLetNumero = linha.Field<int>("inLetNumero");
             teLetConta = linha.Field<string>("teLetConta");
-            byLetSeccao = linha.Field<short>("byLetSeccao");
-            byOperador_Numero = linha.Field<short>("byOperador_Numero");
+            byLetSeccao = linha.Field<byte>("byLetSeccao");
+            byOperador_Numero = linha.Field<byte>("byOperador_Numero");
             teOperador_Chave = linha.Field<string>("teOperador_Chave");
             teOperador_Nome = linha.Field<string>("teOperador_Nome");
             teValor_Extenso = linha.Field<string>("teValor_Extenso");
@@ -304,7 +305,7 @@ namespace Model.Zensazo
             loData_Vencimento = linha.Field<bool>("loData_Vencimento");
             dhData_Liquidacao = linha.Field<DateTime>("dhData_Liquidacao");
             inTesouraria_Numero = linha.Field<int>("inTesouraria_Numero");
-            byFilial = linha.Field<short>("byFilial");
+            byFilial = linha.Field<byte>("byFilial");
             teVendedor = linha.Field<string>("teVendedor");
             dhData_Execucao = linha.Field<DateTime>("dhData_Execucao");
             loMensagem_Imprime = linha.Field<bool>("loMensagem_Imprime");
@@ -312,9 +313,9 @@ namespace Model.Zensazo
             inExportacao = linha.Field<int>("inExportacao");
             loPredatados = linha.Field<bool>("loPredatados");
             loInapto = linha.Field<bool>("loInapto");
-            byTipo = linha.Field<short>("byTipo");
+            byTipo = linha.Field<byte>("byTipo");
             inMoeda = linha.Field<int>("inMoeda");
-            nuCambio = linha.Field<float>("nuCambio");
+            nuCambio = (float)linha.Field<double>("nuCambio");
             loAlterado = linha.Field<bool>("loAlterado");
             dhData_Transferencia = linha.Field<DateTime>("dhData_Transferencia");
         }
