@@ -137,8 +137,8 @@ namespace Model.Zensazo
             inDocNumero = linha.Field<int>("inDocNumero");
             teDocNumExterno = linha.Field<string>("teDocNumExterno");
             teConta = linha.Field<string>("teConta");
-            bySeccao = linha.Field<short>("bySeccao");
-            inFornecedor = linha.Field<short>("inFornecedor");
+            bySeccao = Convert.ToInt16(linha["bySeccao"]);
+            inFornecedor = Convert.ToInt16(linha["inFornecedor"]);
             dhDatEmissao = linha.Field<DateTime>("dhDatEmissao");
             dhDatVencimento = linha.Field<DateTime>("dhDatVencimento");
             teDescricao = linha.Field<string>("teDescricao");
@@ -152,13 +152,13 @@ namespace Model.Zensazo
             loLetras = linha.Field<bool>("loLetras");
             moPago = linha.Field<decimal>("moPago");
             loSeleccionado = linha.Field<bool>("loSeleccionado");
-            byFilial = linha.Field<short>("byFilial");
+            byFilial = Convert.ToInt16(linha["byFilial"]);
             teVendedor = linha.Field<string>("teVendedor");
             dhData_Execucao = linha.Field<DateTime>("dhData_Execucao");
             loPredatados = linha.Field<bool>("loPredatados");
-            byTipo = linha.Field<short>("byTipo");
+            byTipo = Convert.ToInt16(linha["byTipo"]);
             inMoeda = linha.Field<int>("inMoeda");
-            nuCambio = linha.Field<float>("nuCambio");
+            nuCambio = Convert.ToSingle(linha["nuCambio"]);
             loAlterado = linha.Field<bool>("loAlterado");
         }
     }
