@@ -152,18 +152,16 @@ namespace Model.Zensazo
             this.moDebito = Decimal.Parse(linha["moDebito"].ToString());
             this.moBruto = Decimal.Parse(linha["moBruto"].ToString());
             this.moLiquido = Decimal.Parse(linha["moLiquido"].ToString());
-            // Always false, whatever the row holds; the column is never read. The same applies to
-            // loLiquidacao, loLiquidado, loLetras, loMensagem_Imprime, loPredatados and loInapto.
-            this.loDesLiquido = false;
+            this.loDesLiquido = Boolean.Parse(linha["loDesLiquido"].ToString());
             this.nuDesPercentagem = Decimal.Parse(linha["nuDesPercentagem"].ToString());
             this.moDesValor = Decimal.Parse(linha["moDesValor"].ToString());
             this.moTotal = Decimal.Parse(linha["moTotal"].ToString());
             this.moValPago = Decimal.Parse(linha["moValPago"].ToString());
             this.moValor_Letras = Decimal.Parse(linha["moValor_Letras"].ToString());
-            this.loLiquidacao = false;
-            this.loLiquidado = false;
+            this.loLiquidacao = Boolean.Parse(linha["loLiquidacao"].ToString());
+            this.loLiquidado = Boolean.Parse(linha["loLiquidado"].ToString());
             this.inOrdem = int.Parse(linha["inOrdem"].ToString());
-            this.loLetras = false;
+            this.loLetras = Boolean.Parse(linha["loLetras"].ToString());
             this.teLetTipo = linha["teLetTipo"].ToString();
             this.inLetNumero = int.Parse(linha["inLetNumero"].ToString());
             this.teLetConta = linha["teLetConta"].ToString();
@@ -182,11 +180,11 @@ namespace Model.Zensazo
             this.inTesouraria_Numero = int.Parse(linha["inTesouraria_Numero"].ToString());
             this.byFilial = int.Parse(linha["byFilial"].ToString());
             this.dhData_Execucao = DateTime.Parse(linha["dhData_Execucao"].ToString());
-            this.loMensagem_Imprime = false;
+            this.loMensagem_Imprime = Boolean.Parse(linha["loMensagem_Imprime"].ToString());
             this.teDocumento_Fornecedor = linha["teDocumento_Fornecedor"].ToString();
-            this.loPredatados = false;
+            this.loPredatados = Boolean.Parse(linha["loPredatados"].ToString());
             this.inExportacao = int.Parse(linha["inExportacao"].ToString());
-            this.loInapto = false;
+            this.loInapto = Boolean.Parse(linha["loInapto"].ToString());
             this.byTipo = int.Parse(linha["byTipo"].ToString());
             this.inMoeda = int.Parse(linha["inMoeda"].ToString());
             this.nuCambio = int.Parse(linha["nuCambio"].ToString());
