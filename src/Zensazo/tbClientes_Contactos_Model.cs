@@ -49,8 +49,8 @@ namespace Model.Zensazo
 
 
         /// <summary>
-        /// DBNull in any int or date column, for example an open case with no closing date, becomes
-        /// an empty string and makes Parse throw FormatException.
+        /// DBNull in any int or date column other than dhData_Fecho becomes an empty string and
+        /// makes Parse throw FormatException; a null closing date keeps the 1980-01-01 default.
         /// </summary>
         public tbClientes_Contactos_Model(System.Data.DataRow linha)
         {
@@ -65,7 +65,7 @@ namespace Model.Zensazo
             this.teProcesso = linha["teProcesso"].ToString();
             this.teProblema = linha["teProblema"].ToString();
             this.teFecho = linha["teFecho"].ToString();
-            this.dhData_Fecho = DateTime.Parse( linha["dhData_Fecho"].ToString() );
+            this.dhData_Fecho = linha["dhData_Fecho"] == DBNull.Value ? DateTime.Parse("1980-01-01") : DateTime.Parse( linha["dhData_Fecho"].ToString() );
             this.inNivel = int.Parse(linha["inNivel"].ToString());
             this.nmEstadoDescricao = (linha["nmEstadoDescricao"].ToString());
         }
