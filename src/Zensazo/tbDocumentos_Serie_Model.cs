@@ -69,9 +69,10 @@ namespace Model.Zensazo
           this.teCodigo_Unico_Validacao = linha.Field<string>("teCodigo_Unico_Validacao");
           this.dhData_Inicio = linha.Field<DateTime>("dhData_Inicio");
           this.byFilial = linha.Field<short>("byFilial");
-          // dhData_Fim and teMotivo_Alteracao are not read from the row, so they keep the CLR
-          // defaults: DateTime.MinValue and null.
           this.teSerie_Estado = linha.Field<string>("teSerie_Estado");
+          // dhData_Fim keeps the CLR default DateTime.MinValue when the stored value is null.
+          this.dhData_Fim = linha.Field<DateTime?>("dhData_Fim") ?? DateTime.MinValue;
+          this.teMotivo_Alteracao = linha.Field<string>("teMotivo_Alteracao");
         }
     }
 }
