@@ -134,9 +134,9 @@ namespace Model.Zensazo
             // to round-trip under the same culture settings.
             this.dhInicio = DateTime.Parse(dataRow["dhInicio"].ToString());
             this.dhFim = DateTime.Parse(dataRow["dhFim"].ToString());
-            // Set to true only when the column text is exactly "1". Any other text, including
-            // "True", gives false.
-            this.loAlterado = dataRow["loAlterado"].ToString() == "1";
+            // Set to true when the column text is "1" or "True" in any letter case. Any other
+            // text gives false.
+            this.loAlterado = dataRow["loAlterado"].ToString() == "1" || string.Equals(dataRow["loAlterado"].ToString(), "True", StringComparison.OrdinalIgnoreCase);
             this.nmNomeFuncionario = dataRow["nmNomeFuncionario"].ToString();
             this.inAno = int.Parse(dataRow["inAno"].ToString());
             this.byOperador = int.Parse(dataRow["byOperador"].ToString());
