@@ -29,11 +29,10 @@ namespace Model.Zensazo
 
         public tbWebViaturas_Combustivel_Model(DataRow row)
         {
-            // short.Parse limits inCodigo and byOperador to -32768..32767; a value such as 40000
-            // throws OverflowException even though the property is an int.
-            inCodigo = short.Parse(row["inCodigo"].ToString());
+            // int.Parse reads inCodigo and byOperador over the full range of the int properties.
+            inCodigo = int.Parse(row["inCodigo"].ToString());
             teMatricula = row["teMatricula"].ToString();
-            byOperador = short.Parse(row["byOperador"].ToString());
+            byOperador = int.Parse(row["byOperador"].ToString());
             teLocal = row["teLocal"].ToString();
             // decimal.Parse uses the current culture, so a value such as "1.5" reads as 15 where
             // the comma is the decimal separator.
