@@ -113,9 +113,9 @@ namespace Model.Zensazo
             inFormatoDocumneto = int.Parse(row["inFormatoDocumneto"].ToString());
             inTipoDocumento = int.Parse(row["inTipoDocumento"].ToString());
             teCaminho = row["teCaminho"].ToString();
-            // Although the property is int?, this goes through int.Parse. A DBNull employee gives
-            // an empty string, which throws FormatException rather than yielding null.
-            inFuncionario = int.Parse(row["inFuncionario"].ToString());
+            // The property is int?. A DBNull employee yields null; any other value goes through
+            // int.Parse.
+            inFuncionario = row.IsNull("inFuncionario") ? (int?)null : int.Parse(row["inFuncionario"].ToString());
             // bool.Parse accepts only "True" or "False" text, ignoring case. A bit column comes
             // through DataRow as Boolean, whose text parses. A numeric 0 or 1 column would throw.
             loAtivo = bool.Parse(row["loAtivo"].ToString());
