@@ -1,10 +1,10 @@
 namespace Model.ZensazoHistorico
 {
 	/// <summary>
-	/// One archived version of a sales document header. Both constructors leave inCodigo_Alteracao,
+	/// One archived version of a sales document header. The empty constructor leaves inCodigo_Alteracao,
 	/// dhData_Alteracao, byOperador_Alteracao and inRota unset, so they keep the type defaults: 0
-	/// for the numbers and DateTime.MinValue for the date. Any caller that needs them must assign
-	/// them after construction.
+	/// for the numbers and DateTime.MinValue for the date. Any caller of it that needs them must assign
+	/// them after construction. The row constructor reads them from the row.
 	/// </summary>
 	public class tbVendas_CabecalhoHistorico_Model
 	{
@@ -393,8 +393,11 @@ namespace Model.ZensazoHistorico
 			inMotivo_Isencao = int.Parse(linha["inMotivo_Isencao"].ToString());
 			teCodigo_Unico = linha["teCodigo_Unico"].ToString();
 			inEquipamento = int.Parse(linha["inEquipamento"].ToString());
-			// This is the last column read. inRota is not taken from the row, so it stays 0 even
-			// when the table has a matching column.
+			inCodigo_Alteracao = int.Parse(linha["inCodigo_Alteracao"].ToString());
+			dhData_Alteracao = System.DateTime.Parse(linha["dhData_Alteracao"].ToString());
+			byOperador_Alteracao = short.Parse(linha["byOperador_Alteracao"].ToString());
+			inRota = int.Parse(linha["inRota"].ToString());
+			// This is the last column read.
 			dhData_Prevista_Entrega = System.DateTime.Parse(linha["dhData_Prevista_Entrega"].ToString());
 		}
 	}
