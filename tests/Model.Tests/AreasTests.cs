@@ -242,6 +242,23 @@ namespace Model.Tests
             Assert.Equal(87.5m, modelo.Taxa);
             Assert.Equal(14, modelo.NrTarefas);
         }
+
+        [Fact]
+        public void TrabalhoEmCursoSemDataDeFimCarrega()
+        {
+            var modelo = new Model.Agenda.AgendaDocumento_Model(De(
+                ("DocTipo", "OR"), ("Matricula", "45-RT-12"), ("Quilometros", "60210"), ("Resumo", "Revisão"),
+                ("Trabalhos_Efectuar", "Óleo"), ("DocNum", 1542), ("Data_Inicio", D), ("Data_Fim", DBNull.Value),
+                ("Data_Prevista_Entrega", D.AddDays(1)), ("Marca", "Renault"), ("Modelo", "Clio"), ("Estado", 1), ("Filial", 2),
+                ("nrTarefas", 3), ("DataTarefa_MaisAntiga", D), ("EstadoDsc", "Em curso"), ("IdEntidade", 310),
+                ("IdCliente", 310), ("Nome", "Ana Costa"), ("Morada", ""), ("Contribuinte", ""), ("Email", ""),
+                ("Telemovel", ""), ("Telefone", ""), ("Contacto", ""), ("Localidade", ""), ("CodigoPostal", ""),
+                ("CorCalendario", "#3366CC")));
+
+            Assert.Equal(D, modelo.DataEntrada);
+            Assert.Equal(new DateTime(1990, 1, 1), modelo.DataSaida);
+            Assert.Equal(3, modelo.NrTarefas);
+        }
     }
 
     /// <summary>Job 18: vehicle-check headers read from rows.</summary>

@@ -51,6 +51,23 @@ namespace Model.Tests
             Assert.Equal(200m, modelo.moPago);
             Assert.True(modelo.loLetras);
         }
+
+        [Fact]
+        public void PendenteDeFornecedorLeColunasTinyintEFloat()
+        {
+            var modelo = new tbCCForPendentes_Model(De(
+                ("teDocTipo", "VFA"), ("inDocNumero", 880), ("teDocNumExterno", "FA 2026/880"), ("teConta", "221"),
+                ("bySeccao", (byte)1), ("inFornecedor", (byte)12), ("dhDatEmissao", D), ("dhDatVencimento", D.AddDays(60)),
+                ("teDescricao", "Fatura 880"), ("moValor", 410m), ("moLiquido", 410m), ("moPendente", 410m), ("inOrdem", 1),
+                ("teDocumentos_Liquidacao", ""), ("loLetras", false), ("moPago", 0m), ("loSeleccionado", false),
+                ("byFilial", (byte)2), ("teVendedor", ""), ("dhData_Execucao", D), ("loPredatados", false), ("byTipo", (byte)1),
+                ("inMoeda", 1), ("nuCambio", 1.25d), ("loAlterado", false)));
+
+            Assert.Equal(12, modelo.inFornecedor);
+            Assert.Equal(2, modelo.byFilial);
+            Assert.Equal(1, modelo.byTipo);
+            Assert.Equal(1.25f, modelo.nuCambio);
+        }
     }
 
     /// <summary>Job 4: articles, stock and catalogues read from rows.</summary>
@@ -108,6 +125,17 @@ namespace Model.Tests
             Assert.Equal(7, modelo.byFuncionario);
             Assert.Equal(D.AddDays(2), modelo.dhData_Fecho);
             Assert.Equal("Fechado", modelo.nmEstadoDescricao);
+        }
+
+        [Fact]
+        public void ContactoEmAbertoSemDataDeFechoCarrega()
+        {
+            var modelo = new tbClientes_Contactos_Model(De(
+                ("inCodigo", 78), ("inCliente", 310), ("dhData", D), ("teDescricao", "Pedido de orçamento"), ("inEstado", 1),
+                ("teTipo", "Telefone"), ("byFuncionario", 7), ("teProcesso", "45-RT-12"), ("teProblema", "Ruído nos travões"),
+                ("teFecho", ""), ("dhData_Fecho", DBNull.Value), ("inNivel", 1), ("nmEstadoDescricao", "Aberto")));
+
+            Assert.Equal(new DateTime(1980, 1, 1), modelo.dhData_Fecho);
         }
 
         [Fact]
@@ -224,6 +252,19 @@ namespace Model.Tests
             Assert.True(modelo.loLida);
             Assert.Equal("Rui", modelo.nmNomeOperadorEnvio);
             Assert.Equal(D.AddHours(2), modelo.dhDataAlarme);
+        }
+
+        [Fact]
+        public void DocumentoSemFuncionarioFicaComFuncionarioNulo()
+        {
+            var modelo = new tbWeb_Documento_Model(De(
+                ("inId", 4), ("teDesignacao", "Manual de oficina"), ("teObservacao", ""), ("inFormatoDocumneto", 1),
+                ("inTipoDocumento", 2), ("teCaminho", "docs/manual.pdf"), ("inFuncionario", DBNull.Value), ("loAtivo", true),
+                ("teUtilizadorCriacao", "ana"), ("dhDataCriacao", D), ("teUtilizadorAlteracao", "ana"),
+                ("dhDataAlteracao", D), ("nmFuncionario", "")));
+
+            Assert.Equal("docs/manual.pdf", modelo.teCaminho);
+            Assert.Null(modelo.inFuncionario);
         }
     }
 }
