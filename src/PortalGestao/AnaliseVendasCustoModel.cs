@@ -50,16 +50,16 @@ namespace Model.PortalGestao
             this.ValorCusto = (decimal)row.Field<double>("Valor_Custo");
             this.ValorVendido = row.Field<decimal>("Valor_Vendido");
             this.QuantidadeVendida = (decimal)row.Field<double>("Quantidade_Vendida");
-            this.QuantidadeArmazem = (decimal)row.Field<int>("Quantidade_Armazem");
+            this.QuantidadeArmazem = row.Field<int>("Quantidade_Armazem");
             this.Percentagem = row.Field<decimal>("Percentagem");
-            this.Numero = (decimal)row.Field<int>("Numero");
+            this.Numero = row.Field<int>("Numero");
             this.Diferenca = (decimal)row.Field<double>("Diferenca");
             this.VendaMedia = (decimal)row.Field<double>("Venda_Medio");
             this.CustoMedio = (decimal)row.Field<double>("Custo_Medio");
             this.DiferencaMedio = (decimal)row.Field<double>("Diferenca_Medio");
-            // Integer margins arrive with no fraction, and the cast keeps them whole.
-            this.MargemCusto = (decimal)row.Field<int>("Margem_Custo");
-            this.MargemVenda = (decimal)row.Field<int>("Margem_Venda");
+            // Integer margins arrive with no fraction, so they stay whole.
+            this.MargemCusto = row.Field<int>("Margem_Custo");
+            this.MargemVenda = row.Field<int>("Margem_Venda");
         }
     }
 }

@@ -58,17 +58,17 @@ namespace Model.PortalGestao
             // Unlike its neighbours, this column arrives as a decimal, so no cast is needed.
             this.ValorVendido = row.Field<decimal>("Valor_Vendido");
             this.QuantidadeVendida = (decimal)row.Field<double>("Quantidade_Vendida");
-            this.QuantidadeArmazem = (decimal)row.Field<int>("Quantidade_Armazem");
+            this.QuantidadeArmazem = row.Field<int>("Quantidade_Armazem");
             this.Percentagem = row.Field<decimal>("Percentagem");
-            this.Numero = (decimal)row.Field<int>("Numero");
+            this.Numero = row.Field<int>("Numero");
             this.Diferenca = (decimal)row.Field<double>("Diferenca");
             this.VendaMedia = (decimal)row.Field<double>("Venda_Medio");
             this.CustoMedio = (decimal)row.Field<double>("Custo_Medio");
             this.DiferencaMedio = (decimal)row.Field<double>("Diferenca_Medio");
             // The margins come in as integers, so they hold whole numbers only; for example, 12.7
             // is already 12 or 13 before it reaches this point.
-            this.MargemCusto = (decimal)row.Field<int>("Margem_Custo");
-            this.MargemVenda = (decimal)row.Field<int>("Margem_Venda");
+            this.MargemCusto = row.Field<int>("Margem_Custo");
+            this.MargemVenda = row.Field<int>("Margem_Venda");
         }
     }
 }

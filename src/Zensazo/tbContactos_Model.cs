@@ -76,10 +76,10 @@ namespace Model.Zensazo
           this.teFax = "";
           this.teMail = "";
           this.teSite = "";
-          this.byZona = (short) 0;
-          this.bySubZona = (short) 0;
+          this.byZona = 0;
+          this.bySubZona = 0;
           this.teCategoria = "";
-          this.byVendedor = (short) 0;
+          this.byVendedor = 0;
           this.meObservacoes = "";
           this.teContacto = "";
           this.teNIB = "";
@@ -88,7 +88,7 @@ namespace Model.Zensazo
           this.inActividade = 0;
           this.loInactivo = false;
           this.teSMS = "";
-          this.byContacto_Preferencial = (short) 0;
+          this.byContacto_Preferencial = 0;
           this.inGestor = 0;
           this.inCliente = 0;
           // DateTime.Parse of an ISO date works in any culture; this fixed date stands in for "no

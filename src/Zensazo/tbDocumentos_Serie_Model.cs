@@ -47,7 +47,7 @@ namespace Model.Zensazo
           this.teCodigo_Unico_Validacao = "";
           // Both series dates default to a fixed date meaning "not set".
           this.dhData_Inicio = DateTime.Parse("1980-01-01");
-          this.byFilial = (short) 0;
+          this.byFilial = 0;
           this.teSerie_Estado = "";
           this.dhData_Fim = DateTime.Parse("1980-01-01");
           this.teMotivo_Alteracao = "";

@@ -588,7 +588,7 @@ namespace Model.Zensazo
             meTrabalhos_Efectuar = "";
             teQuilometros = modelo.teQuilometros ?? string.Empty;
             moTotal_Liquido = 0;
-            byFilial = (int)1;
+            byFilial = 1;
             inCentro = 1;
 
             // Only null falls back to the fixed text. An empty phone value is kept as empty.

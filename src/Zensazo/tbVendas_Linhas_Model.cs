@@ -511,11 +511,10 @@ namespace Model.Zensazo
             moPreco_Unitario_Bruto = (float)modelo.Preco;
             nuIva_Taxa = (float)modelo.TaxaIva;
             nuDesconto_Percentagem = (float)modelo.TaxaDesconto;
-            moPreco_Unitario_Descontado = (decimal)modelo.PrecoUnitarioDescontado;
-            // The total is derived and not copied. Quantity is multiplied by the discounted unit
-            // price in the source's own types, and only the product is converted to decimal.
+            moPreco_Unitario_Descontado = modelo.PrecoUnitarioDescontado;
+            // The total is derived and not copied: quantity times the discounted unit price.
             // Example: 3 × 12.50 gives 37.50.
-            moPreco_Total_Descontado = (decimal)(modelo.Quantidade*modelo.PrecoUnitarioDescontado);
+            moPreco_Total_Descontado = modelo.Quantidade*modelo.PrecoUnitarioDescontado;
         }//end public tbVendas_Linhas_Model(Model.Vhc.Linhas_Model modelo)
         /// <summary>
         /// Maps a generic line from Tempos. It carries entity, warehouse, branch, employee, article

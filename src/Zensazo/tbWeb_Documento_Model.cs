@@ -115,7 +115,7 @@ namespace Model.Zensazo
             teCaminho = row["teCaminho"].ToString();
             // The property is int?. A DBNull employee yields null; any other value goes through
             // int.Parse.
-            inFuncionario = row.IsNull("inFuncionario") ? (int?)null : int.Parse(row["inFuncionario"].ToString());
+            inFuncionario = row.IsNull("inFuncionario") ? null : int.Parse(row["inFuncionario"].ToString());
             // bool.Parse accepts only "True" or "False" text, ignoring case. A bit column comes
             // through DataRow as Boolean, whose text parses. A numeric 0 or 1 column would throw.
             loAtivo = bool.Parse(row["loAtivo"].ToString());
