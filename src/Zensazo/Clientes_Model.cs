@@ -264,7 +264,6 @@ namespace Model.Zensazo
         /// </summary>
         public Clientes_Model(DataRow dataRow)
         {
-            DateTime data = DateTime.Parse("1900-01-01");
             // Convert.ToInt32 accepts any numeric column type, such as tinyint or smallint, but
             // throws InvalidCastException on DBNull.
             inCodigo = Convert.ToInt32(dataRow["inCodigo"]);
