@@ -59,11 +59,7 @@ namespace Model.Zensazo
         public Boolean loInapto { get; set; }
         public int byTipo { get; set; }
         public int inMoeda { get; set; }
-        /// <summary>
-        /// Held as int, so a fractional exchange rate in the row makes int.Parse throw rather than
-        /// truncate.
-        /// </summary>
-        public int nuCambio { get; set; }
+        public float nuCambio { get; set; }
         public DateTime dhData_Transferencia { get; set; }
         /// <summary>
         /// Neither constructor sets this, so it stays 0 in both cases.
@@ -187,7 +183,7 @@ namespace Model.Zensazo
             this.loInapto = Boolean.Parse(linha["loInapto"].ToString());
             this.byTipo = int.Parse(linha["byTipo"].ToString());
             this.inMoeda = int.Parse(linha["inMoeda"].ToString());
-            this.nuCambio = int.Parse(linha["nuCambio"].ToString());
+            this.nuCambio = float.Parse(linha["nuCambio"].ToString());
             this.dhData_Transferencia = DateTime.Parse(linha["dhData_Transferencia"].ToString());
         }
     }

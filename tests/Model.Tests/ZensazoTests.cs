@@ -68,6 +68,29 @@ namespace Model.Tests
             Assert.Equal(1, modelo.byTipo);
             Assert.Equal(1.25f, modelo.nuCambio);
         }
+
+        [Fact]
+        public void HistoricoDeOutrosLeCambioFracionario()
+        {
+            var modelo = new tbCCOutHistorico_Model(De(
+                ("teDocTipo", "ODC"), ("inDocNumero", 77), ("teDocNumExterno", "ODC 2026/77"), ("dhDatEmissao", D),
+                ("dhDatVencimento", D.AddDays(30)), ("byConPagamento", 1), ("inOutro", 5), ("teDescricao", "Renda"),
+                ("byFuncionario", 7), ("inViatura", 0), ("byRubrica", 2), ("meImprimir", ""), ("moCredito", 0m),
+                ("moDebito", 650m), ("moBruto", 650m), ("moLiquido", 650m), ("loDesLiquido", false), ("nuDesPercentagem", 0m),
+                ("moDesValor", 0m), ("moTotal", 650m), ("moValPago", 650m), ("moValor_Letras", 0m), ("loLiquidacao", true),
+                ("loLiquidado", true), ("inOrdem", 1), ("loLetras", false), ("teLetTipo", ""), ("inLetNumero", 0),
+                ("teLetConta", ""), ("byLetSeccao", 0), ("byOperador_Numero", 3), ("teOperador_Chave", "ADMIN"),
+                ("teOperador_Nome", "Administrador"), ("teValor_Extenso", ""), ("teComplementar_Tipo", ""),
+                ("inComplementar_Numero", 0), ("teContrapartida_Tipo", ""), ("inContrapartida_Numero", 0),
+                ("dhData_Liquidacao", D), ("inTesouraria_Numero", 0), ("byFilial", 1), ("dhData_Execucao", D),
+                ("loMensagem_Imprime", false), ("teDocumento_Fornecedor", ""), ("loPredatados", false), ("inExportacao", 0),
+                ("loInapto", false), ("byTipo", 1), ("inMoeda", 2), ("nuCambio", 1.0835m), ("dhData_Transferencia", D)));
+
+            Assert.Equal(650m, modelo.moTotal);
+            Assert.True(modelo.loLiquidado);
+            Assert.Equal(2, modelo.inMoeda);
+            Assert.Equal(1.0835f, modelo.nuCambio);
+        }
     }
 
     /// <summary>Job 4: articles, stock and catalogues read from rows.</summary>
