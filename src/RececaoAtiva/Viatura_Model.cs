@@ -105,8 +105,8 @@ namespace Model.RececaoAtiva
             Modelo = new ModeloViatura_Model() { Id = modelo.inModelo, Designacao = modelo.teModelo, IdMarca = modelo.inMarca };
             NumChassis = modelo.teChassi;
             Cilindrada = modelo.teCilindrada;
-            DataLivrete = modelo.dhData_Matricula;
-            DataMatricula = modelo.dhData_Livrete;
+            DataLivrete = modelo.dhData_Livrete;
+            DataMatricula = modelo.dhData_Matricula;
             Cor = modelo.teCor;
             Combustivel = modelo.teCombustivel;
             Tipo = modelo.teTipo;

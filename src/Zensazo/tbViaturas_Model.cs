@@ -532,10 +532,8 @@ namespace Model.Zensazo
             this.teMorada = modelo.Proprietario.Morada;
             this.teChassi = modelo.NumChassis;
             this.teCilindrada = modelo.Cilindrada;
-            // Each date is taken from the reception field assigned here. Keep the pairing as
-            // written when changing either side.
-            this.dhData_Livrete = modelo.DataMatricula;
-            this.dhData_Matricula = modelo.DataLivrete;
+            this.dhData_Livrete = modelo.DataLivrete;
+            this.dhData_Matricula = modelo.DataMatricula;
             this.teCor = modelo.Cor;
             this.teCombustivel = modelo.Combustivel;
             this.teTipo = modelo.Tipo;

@@ -341,20 +341,24 @@ namespace Model.Tests
             {
                 teMatricula = "45-RT-12", inMarca = 14, teMarca = "Renault", inModelo = 140, teModelo = "Clio", inProprietario = 310,
                 teNome = "Ana Costa", teContacto = "Ana", teTelefone = "253000111", dhData_Matricula = new DateTime(2018, 5, 3),
+                dhData_Livrete = new DateTime(2021, 9, 20),
             });
 
             Assert.Equal("45-RT-12", viatura.Matricula);
             Assert.Equal((14, "Renault"), (viatura.Marca.Id, viatura.Marca.Designacao));
             Assert.Equal((140, "Clio", 14), (viatura.Modelo.Id, viatura.Modelo.Designacao, viatura.Modelo.IdMarca));
             Assert.Equal((310, "Ana Costa", "Ana"), (viatura.Proprietario.Id, viatura.Proprietario.Nome, viatura.Proprietario.Contacto));
-            Assert.Equal(new DateTime(2018, 5, 3), viatura.DataLivrete);
+            Assert.Equal((new DateTime(2018, 5, 3), new DateTime(2021, 9, 20)), (viatura.DataMatricula, viatura.DataLivrete));
             Assert.Empty(viatura.Alertas);
         }
 
         [Fact]
         public void ViaturaDaRececaoPassaATabelaComTelefoneEContactoDeRecurso()
         {
-            var origem = new Viatura_Model { Matricula = "45-RT-12", Versao = "1.5 dCi" };
+            var origem = new Viatura_Model
+            {
+                Matricula = "45-RT-12", Versao = "1.5 dCi", DataMatricula = new DateTime(2018, 5, 3), DataLivrete = new DateTime(2021, 9, 20),
+            };
             origem.Proprietario.Id = 310;
             origem.Proprietario.Telefone = "253000111";
             origem.Proprietario.Contacto = new string('c', 65);
@@ -362,6 +366,7 @@ namespace Model.Tests
             var viatura = new tbViaturas_Model(origem);
 
             Assert.Equal(("45-RT-12", 310, "1.5 dCi"), (viatura.teMatricula, viatura.inProprietario, viatura.teVersao));
+            Assert.Equal((new DateTime(2018, 5, 3), new DateTime(2021, 9, 20)), (viatura.dhData_Matricula, viatura.dhData_Livrete));
             Assert.Equal("253000111", viatura.teTelefone);
             Assert.Equal(new string('c', 64), viatura.teContacto);
 
